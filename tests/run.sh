@@ -45,6 +45,10 @@ check "005 keys up to the full stop" 'has "ab.$E[1;3H" && [ $rc = 0 ]'
 
 term 006_Console7 'x\n'
 check "006 non-numeric height leaves it alone" 'has "Höhe ist: 24 Zeilen." && has "Höhe eingeben: " && ! has "$E[8;" && [ $rc = 0 ]'
+term 006_Console7 '30\n'
+check "006 height 30 is requested" 'has "$E[8;30;80t" && [ $rc = 0 ]'
+term 006_Console7 '0\n'
+check "006 height 0 is refused" 'has ArgumentOutOfRangeException && [ $rc != 0 ]'
 
 term 007_Console9 ''
 check "007 100 letters inside the window" '[ "$(grep -aoE "$E\[([1-9]|1[0-9]|2[0-3]);([1-9]|[1-7][0-9])H[A-Z]" <<<"$out" | wc -l)" = 100 ]'
