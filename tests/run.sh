@@ -25,7 +25,7 @@ run 001_Uebung '0\n'
 check "001 count of 0" '[ "$out" = "Anzahl der Werte: " ] && [ $rc = 0 ]'
 
 tmp=$(mktemp -d)
-out=$(cd "$tmp" && timeout 20 mono "$(exe 002_Console11)" </dev/null 2>&1)
+cd "$tmp" && run 002_Console11 ''; cd "$root"
 file=$(cat "$tmp/D:\\Output.txt" 2>/dev/null)
 check "002 roots to the file, Fertig on screen" '[ "$out" = "*** Fertig ***" ] && [ "$(wc -l <<<"$file")" = 10 ] && [ "$(tail -n1 <<<"$file")" = "Zahl: 9    Wurzel: 3" ]'
 rm -rf "$tmp"
